@@ -4,7 +4,7 @@ namespace TransferLibrary
 {
 	public partial class tQuick
 	{
-		bool omp(JToken token, string key)
+		bool anahtarVarMi(JToken token, string key)
 		{
 			if (token != null)
 			{

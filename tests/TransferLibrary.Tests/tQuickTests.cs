@@ -5,9 +5,9 @@ using Xunit;
 
 public class tQuickTests
 {
-    static bool omp(JToken token, string key)
+    static bool anahtarVarMi(JToken token, string key)
     {
-        MethodInfo metot = typeof(tQuick).GetMethod("omp", BindingFlags.NonPublic | BindingFlags.Instance);
+        MethodInfo metot = typeof(tQuick).GetMethod("anahtarVarMi", BindingFlags.NonPublic | BindingFlags.Instance);
         return (bool)metot.Invoke(new tQuick(), new object[] { token, key });
     }
 
@@ -15,9 +15,9 @@ public class tQuickTests
     public void AnahtarVarsaDogru_YoksaYanlis()
     {
         JObject police = JObject.Parse("{\"PoliceNo\": \"123\"}");
-        Assert.True(omp(police, "PoliceNo"));
-        Assert.False(omp(police, "ZeyilNo"));
-        Assert.False(omp(null, "PoliceNo"));
-        Assert.False(omp(police, null));
+        Assert.True(anahtarVarMi(police, "PoliceNo"));
+        Assert.False(anahtarVarMi(police, "ZeyilNo"));
+        Assert.False(anahtarVarMi(null, "PoliceNo"));
+        Assert.False(anahtarVarMi(police, null));
     }
 }
