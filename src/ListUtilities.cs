@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal static class ListUtilities {
     /// <summary>
     /// Returns c[0] for a non-empty list, otherwise default(T), so null or 0 can also mean an empty
